@@ -53,8 +53,7 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPageCount();
-            return returnValue;
+            return this.ocx.GetPageCount();
         }
         
         /// <summary>
@@ -65,8 +64,7 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GotoPage(pageno);
-            return returnValue;
+            return this.ocx.GotoPage(pageno);
         }
         
         /// <summary>
@@ -77,32 +75,28 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenPDFFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenPDFFile(szFileName, szOwnPass, szUsePass, dpi);
-            return returnValue;
+            return this.ocx.OpenPDFFile(szFileName, szOwnPass, szUsePass, dpi);
         }
         
         public virtual float SetZoom(float dpi) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.SetZoom(dpi)));
-            return returnValue;
+            return this.ocx.SetZoom(dpi);
         }
         
         public virtual float GetZoom() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.GetZoom()));
-            return returnValue;
+            return this.ocx.GetZoom();
         }
         
         public virtual int FindText(string ptrText) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.FindText(ptrText);
-            return returnValue;
+            return this.ocx.FindText(ptrText);
         }
         
         public virtual void SetViewType(short m_iViewType) {
@@ -116,8 +110,7 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetViewType();
-            return returnValue;
+            return this.ocx.GetViewType();
         }
         
         public virtual void ShowToolbar(bool m_bShow) {
@@ -131,8 +124,7 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowToolbar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsShowToolbar();
-            return returnValue;
+            return this.ocx.IsShowToolbar();
         }
         
         /// <summary>
@@ -156,48 +148,42 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowLeftPanel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsShowLeftPanel();
-            return returnValue;
+            return this.ocx.IsShowLeftPanel();
         }
         
         public virtual bool IsOpenFile() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsOpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsOpenFile();
-            return returnValue;
+            return this.ocx.IsOpenFile();
         }
         
         public virtual string GetFileName() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFileName();
-            return returnValue;
+            return this.ocx.GetFileName();
         }
         
         public virtual int GetCurrentPage() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCurrentPage();
-            return returnValue;
+            return this.ocx.GetCurrentPage();
         }
         
         public virtual bool IsZoomInEnable() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsZoomInEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsZoomInEnable();
-            return returnValue;
+            return this.ocx.IsZoomInEnable();
         }
         
         public virtual bool IsZoomOutEnable() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsZoomOutEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsZoomOutEnable();
-            return returnValue;
+            return this.ocx.IsZoomOutEnable();
         }
         
         public virtual void SetViewMode(short nMode) {
@@ -211,8 +197,7 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.GetViewMode();
-            return returnValue;
+            return this.ocx.GetViewMode();
         }
         
         public virtual void CreateComment(short nType) {
@@ -255,8 +240,7 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InvokeMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.InvokeMethod(nID, wParam, ref lParam);
-            return returnValue;
+            return this.ocx.InvokeMethod(nID, wParam, ref lParam);
         }
         
         public virtual void CreateContent(short nType) {
@@ -284,24 +268,21 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveLeftPanel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.RemoveLeftPanel(iRemove);
-            return returnValue;
+            return this.ocx.RemoveLeftPanel(iRemove);
         }
         
         public virtual bool MainToolbarDeleteButton(int nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MainToolbarDeleteButton", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.MainToolbarDeleteButton(nIndex);
-            return returnValue;
+            return this.ocx.MainToolbarDeleteButton(nIndex);
         }
         
         public virtual int GetMainImageHWnd() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMainImageHWnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetMainImageHWnd();
-            return returnValue;
+            return this.ocx.GetMainImageHWnd();
         }
         
         public virtual void SetOrderID(string lpOrderID, string lpCompany, string lpEmail) {
@@ -315,16 +296,14 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MainToolbarHideButton", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.MainToolbarHideButton(nID, hHide);
-            return returnValue;
+            return this.ocx.MainToolbarHideButton(nID, hHide);
         }
         
         public virtual bool SetMessageCallback(int hWndCaptureMouse, int uMessageIDCaptureMouse, int pDataCaptureMouse) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMessageCallback", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetMessageCallback(hWndCaptureMouse, uMessageIDCaptureMouse, pDataCaptureMouse);
-            return returnValue;
+            return this.ocx.SetMessageCallback(hWndCaptureMouse, uMessageIDCaptureMouse, pDataCaptureMouse);
         }
         
         /// <summary>
@@ -335,8 +314,7 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetTextContent(iPageNo, ref lpTextContent);
-            return returnValue;
+            return this.ocx.GetTextContent(iPageNo, ref lpTextContent);
         }
         
         /// <summary>
@@ -354,24 +332,21 @@ namespace AxPDFOCXLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertPDFToImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ConvertPDFToImage(lpPDFFile, lpImageFile, xResolution, yResolution, iCompression, iIsMultiPage, iFirstPage, iLastPage, iBitCount, iGrayscale);
-            return returnValue;
+            return this.ocx.ConvertPDFToImage(lpPDFFile, lpImageFile, xResolution, yResolution, iCompression, iIsMultiPage, iFirstPage, iLastPage, iBitCount, iGrayscale);
         }
         
         public virtual string GetValueByKey(string lpKey, int lpValueBuf, int iBufLen) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetValueByKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetValueByKey(lpKey, lpValueBuf, iBufLen);
-            return returnValue;
+            return this.ocx.GetValueByKey(lpKey, lpValueBuf, iBufLen);
         }
         
         public virtual int InvokeMethodEx(int nID, int wParam, string lParam) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InvokeMethodEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.InvokeMethodEx(nID, wParam, lParam);
-            return returnValue;
+            return this.ocx.InvokeMethodEx(nID, wParam, lParam);
         }
 
         public virtual void AboutBox() {
