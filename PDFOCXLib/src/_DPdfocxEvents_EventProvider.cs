@@ -15,8 +15,6 @@ namespace PDFOCXLib
 	
 		private void Init()
 		{
-			ComTypes.IConnectionPoint pCP = null;
-		
 			// Guid(byte[]) needs exactly sixteen bytes; they identify the event interface whose
 			// connection point is requested.
 			Guid g = new Guid(new byte[]{
@@ -37,9 +35,7 @@ namespace PDFOCXLib
 								115,
 								117  
 										  });
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-		
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 		
 			m_aEventSinkHelpers = new ArrayList();
 		}

@@ -13,7 +13,6 @@ namespace PDFVIEWLib
         private IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-			IConnectionPoint pCP = null;
 			Guid tmpGuid = new Guid(new byte[] {
 				0x21, 0x70, 0xcd, 0xbe, 
 				0x1a, 0x85, 
@@ -22,8 +21,7 @@ namespace PDFVIEWLib
 				0xbf, 0x97, 0xda, 0x04, 0x6b, 0x95});
 			// Throws COMException if the viewer has no connection point for this interface, so the
 			// helper list is never created.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
         }
         public _DPdfviewEvents_EventProvider(Object RCWObject)
